@@ -1,6 +1,7 @@
 namespace Tests
 {
 	using System;
+	using System.Globalization;
 	using System.IO;
 	using Cfg;
 	using Shark;
@@ -27,15 +28,25 @@ namespace Tests
 		public void ReadLoadsEveryTableThenCallsBack()
 		{
 			var root = CopyShipped();
-			File.WriteAllText(Path.Combine(root, "Public/AchievementClass.txt"), "1\tfirst\t10\n\n2\tsecond\t20\n");
+			File.WriteAllText(Path.Combine(root, "Public/AchievementClass.txt"), "1\tfirst\t10\n\n2\tsecond\t20\n-1\tdefault\n");
 			File.WriteAllText(Path.Combine(root, "Public/ZhuangBeiXunBao.txt"), "7\tlast\n");
 			var finished = false;
+			var culture = CultureInfo.CurrentCulture;
 
-			new DataProvider().StartRead(() => finished = true);
+			// A player's locale, whose minus sign is not '-', does not change how the files read.
+			CultureInfo.CurrentCulture = new CultureInfo("fa-IR");
+			try
+			{
+				new DataProvider().StartRead(() => finished = true);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
 
 			Assert.True(finished);
 			var first = DataInstance<Tab_AchievementClass>.Instance.Rows;
-			Assert.Equal(new[] { 1, 2 }, first.Keys);
+			Assert.Equal(new[] { 1, 2, -1 }, first.Keys);
 			Assert.Equal(new[] { "2", "second", "20" }, first[2].Cells);
 			Assert.Equal("last", DataInstance<Tab_ZhuangBeiXunBao>.Instance.Rows[7].Cells[1]);
 			Assert.Empty(DataInstance<Tab_YueKa>.Instance.Rows);

@@ -2,6 +2,7 @@ namespace Shark
 {
 	using System;
 	using System.Collections.Generic;
+	using System.Globalization;
 	using System.IO;
 	using UnityEngine;
 	using Cfg;
@@ -32,7 +33,7 @@ namespace Shark
 				if (line.Length == 0)
 					continue;
 				var row = new T { Cells = line.Split('\t') };
-				row.Id = int.Parse(row.Cells[0]);
+				row.Id = int.Parse(row.Cells[0], CultureInfo.InvariantCulture);
 				rows.Add(row.Id, row);
 			}
 			instance.Rows = rows;
