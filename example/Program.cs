@@ -14,7 +14,7 @@ namespace Example
 	{
 		static int Main(string[] args)
 		{
-			Application.streamingAssetsPath = args.Length > 0 ? args[0] : "002_Shark/StreamingAssets";
+			Application.streamingAssetsPath = args.Length > 0 ? args[0] : "StreamingAssets";
 			try
 			{
 				new DataProvider().StartRead(() => Console.WriteLine("read finished: Tab_AchievementClass {0} rows, Tab_ZhuangBeiXunBao {1} rows",
